@@ -1,0 +1,15 @@
+using PelveBex.Patterns.Solvers;
+
+namespace PelveBex.Solvers
+{
+    /// <summary>
+    /// Output type for AdditionSolver; each run stores the sum in Value.
+    /// </summary>
+    public class AdditionOutputs : SolverOutputs
+    {
+        public AdditionOutputs()
+        {
+
+        }
+    }
+}
