@@ -11,5 +11,9 @@ namespace PelveBex.Solvers
         {
 
         }
+
+        public double ValueA { get; set; }
+
+        public double ValueB { get; set; }
     }
 }

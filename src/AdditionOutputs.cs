@@ -11,5 +11,7 @@ namespace PelveBex.Solvers
         {
 
         }
+
+        public double Value { get; set; }
     }
 }

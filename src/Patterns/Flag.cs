@@ -1,0 +1,7 @@
+namespace PelveBex.Patterns.Solvers
+{
+    public enum Flag
+    {
+        Success
+    }
+}

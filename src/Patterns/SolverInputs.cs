@@ -1,0 +1,6 @@
+namespace PelveBex.Patterns.Solvers
+{
+    public class SolverInputs
+    {
+    }
+}
